@@ -1,0 +1,16 @@
+// Does the engine's part: puts both scripts on one object and calls their Start.
+using System;
+using System.Reflection;
+using UnityEngine;
+
+var gameObject = new GameObject();
+var camera = (Camera)gameObject.AddComponent(typeof(Camera));
+gameObject.AddComponent(typeof(Renderer));
+var culling = gameObject.AddComponent(typeof(SetupCullingDistances));
+var belt = (conveyorBelt)gameObject.AddComponent(typeof(conveyorBelt));
+belt.a = gameObject;
+culling.GetType().GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(culling, null);
+belt.Start();
+var anim = gameObject.GetComponent<Animation>();
+Console.WriteLine(string.Join(" ", camera.layerCullDistances));
+Console.WriteLine(anim.wrapMode + " " + string.Join(" ", anim.clip.curve.keys));
