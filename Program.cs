@@ -1,5 +1,4 @@
 // Does the engine's part: puts both scripts on one object and calls their Start.
-using System;
 using System.Reflection;
 using UnityEngine;
 

@@ -1,7 +1,4 @@
 // Stand-in for the Unity engine: only what the two scripts call.
-using System;
-using System.Collections.Generic;
-using System.Linq;
 
 namespace UnityEngine;
 
@@ -39,6 +36,7 @@ public class AnimationCurve
 public class AnimationClip
 {
     public string name;
+    public bool legacy;
     public AnimationCurve curve;
     public void SetCurve(string path, Type type, string property, AnimationCurve c) => curve = c;
 }
@@ -47,6 +45,6 @@ public class Animation : Component
 {
     public AnimationClip clip;
     public WrapMode wrapMode;
-    public void AddClip(AnimationClip c, string name) => clip = c;
+    public void AddClip(AnimationClip c, string name) => clip = c.legacy ? c : null;
     public void Play(string name) { }
 }

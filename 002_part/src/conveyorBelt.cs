@@ -14,6 +14,7 @@ public class conveyorBelt : MonoBehaviour
         Animation anim = (Animation)a.AddComponent(typeof(Animation));
         AnimationClip clip = new AnimationClip();
         clip.name = "test";
+        clip.legacy = true;
         // One texture repeat every 1/scrollSpeed seconds, e.g. 0.1 gives 10 seconds; a scrollSpeed
         // of zero divides by zero.
         AnimationCurve curve = AnimationCurve.Linear(0, 0, 1 / scrollSpeed, 1);
