@@ -3,10 +3,10 @@ using System.Reflection;
 using UnityEngine;
 
 var gameObject = new GameObject();
-var camera = (Camera)gameObject.AddComponent(typeof(Camera));
-gameObject.AddComponent(typeof(Renderer));
-var culling = gameObject.AddComponent(typeof(SetupCullingDistances));
-var belt = (conveyorBelt)gameObject.AddComponent(typeof(conveyorBelt));
+var camera = gameObject.AddComponent<Camera>();
+gameObject.AddComponent<Renderer>();
+var culling = gameObject.AddComponent<SetupCullingDistances>();
+var belt = gameObject.AddComponent<conveyorBelt>();
 belt.a = gameObject;
 culling.GetType().GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(culling, null);
 belt.Start();

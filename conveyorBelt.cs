@@ -11,7 +11,7 @@ public class conveyorBelt : MonoBehaviour
     {
         // Reading .material gives this renderer its own material copy.
         mat = a.GetComponent<Renderer>().material;
-        Animation anim = (Animation)a.AddComponent(typeof(Animation));
+        Animation anim = a.AddComponent<Animation>();
         AnimationClip clip = new AnimationClip();
         clip.name = "test";
         clip.legacy = true;

@@ -18,10 +18,9 @@ public class GameObject
 {
     List<Component> components = new();
     public T GetComponent<T>() => components.OfType<T>().FirstOrDefault();
-    public Component AddComponent(Type type)
+    public T AddComponent<T>() where T : Component, new()
     {
-        var component = (Component)Activator.CreateInstance(type);
-        component.gameObject = this;
+        var component = new T { gameObject = this };
         components.Add(component);
         return component;
     }
